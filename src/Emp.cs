@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace School_System
@@ -234,7 +235,7 @@ namespace School_System
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
                 // The Exit handler moves with the property, so only the button currently assigned
-                // closes the form.
+                // ends the program.
                 EventHandler Button3_ClickEventHandler = Button3_Click;
                 if (withEventsField_Button3 is not null) {
                     withEventsField_Button3.Click -= Button3_ClickEventHandler;
@@ -259,6 +260,14 @@ namespace School_System
             // The password box masks input and has shortcuts disabled, so its text is reachable
             // here through Text rather than the clipboard.
             string password = tchrpass.Text;
+            if (loginstud.Accounts("teachers.txt").Any(account => account[0] == teacherId && account[2] == password)) {
+                var adminForm = new adminmenu();
+                adminForm.Show();
+                this.Hide();
+            }
+            else {
+                MessageBox.Show("Invalid Teacher ID Number or Password.");
+            }
         }
 
         private void Button2_Click(object sender, System.EventArgs e)
@@ -273,7 +282,7 @@ namespace School_System
         private void Button3_Click(object sender, System.EventArgs e)
         {
             // Exit
-            Close();
+            Application.Exit();
         }
     }
 }

@@ -75,7 +75,7 @@ namespace School_System
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            Close();
+            Application.Exit();
         }
 
         private void Button4_Click(object sender, EventArgs e)

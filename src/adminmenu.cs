@@ -196,7 +196,7 @@ namespace School_System
         private void Button7_Click(object sender, System.EventArgs e)
         {
             // Exit
-            Close();
+            Application.Exit();
         }
     }
 }
