@@ -26,6 +26,9 @@ namespace School_System.Tests
         {
             foreach (Form form in OpenForms())
                 form.Dispose();
+            // Outside a message loop, an Exit leaves a quit message that would end the next
+            // test's message box at once.
+            Application.DoEvents();
             File.Delete(StudentsFile);
         }
 
@@ -162,9 +165,6 @@ namespace School_System.Tests
         {
             OpenFromMenu<Emp>(menu => menu.Button2).Button3.PerformClick();
             Assert.Empty(OpenForms());
-            // Outside a message loop, Exit leaves a quit message that would end the next test's
-            // message box at once.
-            Application.DoEvents();
         }
     }
 }
