@@ -275,8 +275,7 @@ namespace School_System
             // Back to Main Window
             var mainForm = new Main();
             mainForm.Show();
-            // Hide keeps this Emp form and its entered values alive. Only Close disposes it.
-            this.Hide();
+            this.Close();
         }
 
         private void Button3_Click(object sender, System.EventArgs e)

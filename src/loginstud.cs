@@ -216,7 +216,7 @@ namespace School_System
             // Back to Main Window
             var mainForm = new Main();
             mainForm.Show();
-            this.Hide();
+            this.Close();
         }
 
         private void Button3_Click(object sender, System.EventArgs e)
