@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -20,8 +19,7 @@ namespace School_System
         [DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            List<WeakReference> list = __ENCList;
-            lock (list)
+            lock (__ENCList)
             {
                 // Compaction runs only when the list is full, so dead entries are pruned just
                 // before it would have to grow.
@@ -29,7 +27,7 @@ namespace School_System
                 {
                     int newIndex = 0;
                     int loopTo = __ENCList.Count - 1;
-                    for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+                    for (int i = 0; i <= loopTo; i++)
                     {
                         var oldWeakReference = __ENCList[i];
                         if (oldWeakReference.IsAlive)
@@ -51,7 +49,7 @@ namespace School_System
 
                 // A weak reference lets a closed Main be collected even though it stays listed
                 // here.
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
@@ -16,7 +15,7 @@ namespace School_System
 
             private static bool addedHandler;
 
-            private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+            private static object addedHandlerLockObject = new object();
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MySettings() : base()
@@ -38,7 +37,6 @@ namespace School_System
                 {
                     if (!School_System.My.MySettings.addedHandler)
                     {
-                        object addedHandlerLockObject = School_System.My.MySettings.addedHandlerLockObject;
                         ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
                         bool lockTaken = false;
                         try
