@@ -43,7 +43,7 @@ namespace School_System
             // 
             // Button1
             // 
-            Button1.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Button1.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             Button1.Location = new System.Drawing.Point(136, 108);
             Button1.Name = "Button1";
             Button1.Size = new System.Drawing.Size(188, 69);
@@ -53,7 +53,7 @@ namespace School_System
             // 
             // Button2
             // 
-            Button2.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Button2.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             Button2.Location = new System.Drawing.Point(136, 207);
             Button2.Name = "Button2";
             Button2.Size = new System.Drawing.Size(188, 69);
@@ -63,7 +63,7 @@ namespace School_System
             // 
             // Button3
             // 
-            Button3.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Button3.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             Button3.Location = new System.Drawing.Point(136, 401);
             Button3.Name = "Button3";
             Button3.Size = new System.Drawing.Size(188, 72);
@@ -74,7 +74,7 @@ namespace School_System
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new System.Drawing.Font("Papyrus", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label1.Font = new System.Drawing.Font("Papyrus", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             Label1.Location = new System.Drawing.Point(12, 31);
             Label1.Name = "Label1";
             Label1.Size = new System.Drawing.Size(442, 42);
@@ -83,7 +83,7 @@ namespace School_System
             // 
             // Button4
             // 
-            Button4.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Button4.Font = new System.Drawing.Font("Papyrus", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             Button4.Location = new System.Drawing.Point(136, 305);
             Button4.Name = "Button4";
             Button4.Size = new System.Drawing.Size(188, 69);
